@@ -1,0 +1,7 @@
+namespace Vixen.Attributes
+{
+    public interface IOrderableAttribute
+    {
+        int Order { get; }
+    }
+}
